@@ -25,6 +25,19 @@ namespace VellaVan
         void OnUnloadPage();
     }
 
+    [ComEventInterface(typeof(_IApplicationEvents), typeof(_IApplicationEvents_EventProvider)), ComVisible(false)]
+    public interface _IApplicationEvents_Event
+    {
+        event _IApplicationEvents_OnShutdownEventHandler OnShutdown;
+        event _IApplicationEvents_OnChangeSystemDateEventHandler OnChangeSystemDate;
+        event _IApplicationEvents_OnModalRequestEventHandler OnModalRequest;
+        event _IApplicationEvents_OnCompanyCloseEventHandler OnCompanyClose;
+        event _IApplicationEvents_OnImportPostEventHandler OnImportPost;
+        event _IApplicationEvents_OnImportPostExEventHandler OnImportPostEx;
+        event _IApplicationEvents_OnNavigateEventHandler OnNavigate;
+        event _IApplicationEvents_OnUnloadPageEventHandler OnUnloadPage;
+    }
+
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnChangeSystemDateEventHandler(DateTime dtSystemDate);
 
@@ -48,4 +61,35 @@ namespace VellaVan
 
     [ComVisible(false)]
     public delegate void _IApplicationEvents_OnUnloadPageEventHandler();
+
+    internal sealed class _IApplicationEvents_EventProvider : ConnectionPointEventProvider, _IApplicationEvents_Event
+    {
+        public _IApplicationEvents_EventProvider(object pointContainer) : base(pointContainer, typeof(_IApplicationEvents)) { }
+
+        public event _IApplicationEvents_OnShutdownEventHandler OnShutdown { add => Add(value, new _IApplicationEvents_SinkHelper(value)); remove => Remove(value); }
+        public event _IApplicationEvents_OnChangeSystemDateEventHandler OnChangeSystemDate { add => Add(value, new _IApplicationEvents_SinkHelper(value)); remove => Remove(value); }
+        public event _IApplicationEvents_OnModalRequestEventHandler OnModalRequest { add => Add(value, new _IApplicationEvents_SinkHelper(value)); remove => Remove(value); }
+        public event _IApplicationEvents_OnCompanyCloseEventHandler OnCompanyClose { add => Add(value, new _IApplicationEvents_SinkHelper(value)); remove => Remove(value); }
+        public event _IApplicationEvents_OnImportPostEventHandler OnImportPost { add => Add(value, new _IApplicationEvents_SinkHelper(value)); remove => Remove(value); }
+        public event _IApplicationEvents_OnImportPostExEventHandler OnImportPostEx { add => Add(value, new _IApplicationEvents_SinkHelper(value)); remove => Remove(value); }
+        public event _IApplicationEvents_OnNavigateEventHandler OnNavigate { add => Add(value, new _IApplicationEvents_SinkHelper(value)); remove => Remove(value); }
+        public event _IApplicationEvents_OnUnloadPageEventHandler OnUnloadPage { add => Add(value, new _IApplicationEvents_SinkHelper(value)); remove => Remove(value); }
+    }
+
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IApplicationEvents_SinkHelper : _IApplicationEvents
+    {
+        private readonly Delegate handler;
+
+        internal _IApplicationEvents_SinkHelper(Delegate handler) { this.handler = handler; }
+
+        public void OnShutdown() { (handler as _IApplicationEvents_OnShutdownEventHandler)?.Invoke(); }
+        public void OnChangeSystemDate(DateTime dtSystemDate) { (handler as _IApplicationEvents_OnChangeSystemDateEventHandler)?.Invoke(dtSystemDate); }
+        public void OnModalRequest(int lFlags) { (handler as _IApplicationEvents_OnModalRequestEventHandler)?.Invoke(lFlags); }
+        public void OnCompanyClose() { (handler as _IApplicationEvents_OnCompanyCloseEventHandler)?.Invoke(); }
+        public void OnImportPost(int lPostOrder, ref string pResponse) { (handler as _IApplicationEvents_OnImportPostEventHandler)?.Invoke(lPostOrder, ref pResponse); }
+        public void OnImportPostEx(int lResultCode, ref object pvarKey, ref string pResponse) { (handler as _IApplicationEvents_OnImportPostExEventHandler)?.Invoke(lResultCode, ref pvarKey, ref pResponse); }
+        public void OnNavigate(short nCommand) { (handler as _IApplicationEvents_OnNavigateEventHandler)?.Invoke(nCommand); }
+        public void OnUnloadPage() { (handler as _IApplicationEvents_OnUnloadPageEventHandler)?.Invoke(); }
+    }
 }

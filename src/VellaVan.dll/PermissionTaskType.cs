@@ -1,5 +1,21 @@
 namespace VellaVan
 {
+    public enum PeachwPayeeType
+    {
+        peachwPayeeTypeVendor = 0,
+        peachwPayeeTypeCustomer = 1
+    }
+
+    public enum PeachwPermissionSummaryType
+    {
+        peachwPermSummaryCustomers = 0,
+        peachwPermSummaryCompany = 1,
+        peachwPermSummaryVendors = 2,
+        peachwPermSummaryGeneralLedger = 3,
+        peachwPermSummaryEmployees = 4,
+        peachwPermSummaryInventory = 5
+    }
+
     public enum PeachwPermissionTaskType
     {
         peachwPermCustomers = 0,

@@ -232,7 +232,7 @@ namespace VellaVan
         ptc_Processed = 3
     }
 
-    public enum __MIDL___MIDL_itf_peachwserver_0002_0158_0007
+    public enum CancelImportOptions
     {
         cio_CancelNoSave = 0,
         cio_CancelAsk = 1,

@@ -61,6 +61,12 @@ namespace VellaVan
 	}
 
 	/// <summary>	Import	</summary>
+	[ComImport, Guid("39A54599-927D-4C46-9CBE-34ED52BBEBD5"), CoClass(typeof(ImportClass))]
+	public interface Import : IImport2
+	{
+	}
+
+	/// <summary>	Import	</summary>
 	[Guid("74E33573-EE6C-4130-AC53-3773F09CF2E5"), ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class ImportClass : IImport2, Import, IImport
@@ -112,6 +118,12 @@ namespace VellaVan
 	}
 
 	/// <summary>	Login	</summary>
+	[ComImport, Guid("68570996-0A96-4F39-9ED1-2443770194DC"), CoClass(typeof(LoginClass))]
+	public interface Login : ILogin
+	{
+	}
+
+	/// <summary>	Login	</summary>
 	[Guid("CDB94584-3E44-499F-9434-E8FCA654BBD9"), TypeLibType((short)2), ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class LoginClass : ILogin, Login
@@ -119,6 +131,12 @@ namespace VellaVan
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		public virtual extern object GetApplication([In, MarshalAs(UnmanagedType.BStr)] string sName, [In, MarshalAs(UnmanagedType.BStr)] string sPassword);
+	}
+
+	/// <summary>	LoginP	</summary>
+	[ComImport, Guid("68570996-0A96-4F39-9ED1-2443770194DC"), CoClass(typeof(LoginPClass))]
+	public interface LoginP : ILogin
+	{
 	}
 
 	/// <summary>	LoginP	</summary>
@@ -132,6 +150,12 @@ namespace VellaVan
 	}
 
 	/// <summary>	LoginSelector	</summary>
+	[ComImport, Guid("C97D6D58-AEE2-4943-B505-1CCDBC2F298A"), CoClass(typeof(LoginSelectorClass))]
+	public interface LoginSelector : ILoginSelector
+	{
+	}
+
+	/// <summary>	LoginSelector	</summary>
 	[Guid("49073E6E-C47A-41DD-BF5A-01184439577C"), TypeLibType((short)2), ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class LoginSelectorClass : ILoginSelector, LoginSelector
@@ -139,6 +163,12 @@ namespace VellaVan
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		public virtual extern object GetCurrentLoginObject();
+	}
+
+	/// <summary>	LoginSelectorP	</summary>
+	[ComImport, Guid("C97D6D58-AEE2-4943-B505-1CCDBC2F298A"), CoClass(typeof(LoginSelectorPClass))]
+	public interface LoginSelectorP : ILoginSelector
+	{
 	}
 
 	/// <summary>	LoginSelectorP	</summary>

@@ -4,6 +4,11 @@ namespace VellaVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0D1B3BD7-7E9E-49D5-941B-53C6A30553AF"), CoClass(typeof(ApplicationClass))]
+    public interface Application : IApplication, _IApplicationEvents_Event
+    {
+    }
+
     [Guid("E0330F77-B1D9-41C1-8D2F-39D9E7731B6B"), ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("VellaVan._IApplicationEvents\0\0")]
     public class ApplicationClass : IApplication, Application, _IApplicationEvents_Event
     {
@@ -181,5 +186,13 @@ namespace VellaVan
         public virtual extern void TransmitElectronicBillPay();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x19)]
         public virtual extern void WriteUserPreference([In, MarshalAs(UnmanagedType.BStr)] string addin, [In, MarshalAs(UnmanagedType.BStr)] string key, [In, MarshalAs(UnmanagedType.Struct)] object value);
+        public virtual extern event _IApplicationEvents_OnShutdownEventHandler OnShutdown;
+        public virtual extern event _IApplicationEvents_OnChangeSystemDateEventHandler OnChangeSystemDate;
+        public virtual extern event _IApplicationEvents_OnModalRequestEventHandler OnModalRequest;
+        public virtual extern event _IApplicationEvents_OnCompanyCloseEventHandler OnCompanyClose;
+        public virtual extern event _IApplicationEvents_OnImportPostEventHandler OnImportPost;
+        public virtual extern event _IApplicationEvents_OnImportPostExEventHandler OnImportPostEx;
+        public virtual extern event _IApplicationEvents_OnNavigateEventHandler OnNavigate;
+        public virtual extern event _IApplicationEvents_OnUnloadPageEventHandler OnUnloadPage;
     }
 }
