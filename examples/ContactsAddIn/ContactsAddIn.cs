@@ -30,30 +30,36 @@ namespace VellaVan.Examples
             application = (Application)((Login)pLoginObject).GetApplication(name, password);
             application.OnCompanyClose += CompanyClosed;
 
-            var importer = (Import)application.CreateImporter(PeachwIEObj.peachwIEObjContactsList);
-            importer.AddToImportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_CustomerId);
-            importer.AddToImportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_FirstName);
-            importer.AddToImportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_LastName);
-            importer.AddToImportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_Email);
-            importer.SetFileType(PeachwIEFileType.peachwIEFileTypeCSV);
-            importer.SetFileIncludesHeadersFlag(1);
-            importer.SetFilename(contactsFile);
-            importer.ImportAndReturnGUIDs(out string[] guids);
-            Console.WriteLine($"Imported {guids.Length} contacts.");
+            try
+            {
+                var importer = (Import)application.CreateImporter(PeachwIEObj.peachwIEObjContactsList);
+                importer.AddToImportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_CustomerId);
+                importer.AddToImportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_FirstName);
+                importer.AddToImportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_LastName);
+                importer.AddToImportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_Email);
+                importer.SetFileType(PeachwIEFileType.peachwIEFileTypeCSV);
+                importer.SetFileIncludesHeadersFlag(1);
+                importer.SetFilename(contactsFile);
+                importer.ImportAndReturnGUIDs(out string[] guids);
+                Console.WriteLine($"Imported {guids.Length} contacts.");
 
-            var exporter = (IExport)application.CreateExporter(PeachwIEObj.peachwIEObjContactsList);
-            exporter.AddToExportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_CustomerId);
-            exporter.AddToExportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_Email);
-            exporter.SetFileType(PeachwIEFileType.peachwIEFileTypeCSV);
-            exporter.SetFilename(exportFile);
-            exporter.Export();
-
-            application.CloseCompany();
+                var exporter = (IExport)application.CreateExporter(PeachwIEObj.peachwIEObjContactsList);
+                exporter.AddToExportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_CustomerId);
+                exporter.AddToExportFieldList((short)peachwIEObjContactsListField.peachwIEObjContactsListField_Email);
+                exporter.SetFileType(PeachwIEFileType.peachwIEFileTypeCSV);
+                exporter.SetFilename(exportFile);
+                exporter.Export();
+            }
+            finally
+            {
+                application.CloseCompany();
+            }
         }
 
         public void Stop(object pLoginObject)
         {
-            application.OnCompanyClose -= CompanyClosed;
+            if (application != null)
+                application.OnCompanyClose -= CompanyClosed;
         }
 
         private void CompanyClosed()
