@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace VellaVan
 {
 	/// <summary>	IZenvatoAddIn	</summary>
-	[ComImport, Guid("DA8A560A-2A5C-4C80-944E-2D56AA270E31"), TypeLibType((short)4160)]
+	[ComImport, Guid("DA8A560A-2A5C-4C80-944E-2D56AA270E31"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IZenvatoAddIn
 	{
 		[DispId(1)] string Name { [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -20,7 +20,7 @@ namespace VellaVan
 	}
 
 	/// <summary>	IPaymentEventProperties	</summary>
-	[ComImport, Guid("3BFACB91-F884-4B78-B0ED-3D3834A3B1B7"), TypeLibType((short)4160)]
+	[ComImport, Guid("3BFACB91-F884-4B78-B0ED-3D3834A3B1B7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IPaymentEventProperties
 	{
 		[DispId(1)] string PayeeID { [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -37,7 +37,7 @@ namespace VellaVan
 	}
 
 	/// <summary>	IPurchaseEventProperties	</summary>
-	[ComImport, Guid("4DE61D23-153A-4BFB-87F2-9885210C260A"), TypeLibType((short)4160)]
+	[ComImport, Guid("4DE61D23-153A-4BFB-87F2-9885210C260A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IPurchaseEventProperties
 	{
 		[DispId(1)] string VendorID { [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -52,7 +52,7 @@ namespace VellaVan
 	}
 
 	/// <summary>	ISetupCheckList	</summary>
-	[ComImport, Guid("02556EDE-6BAB-4B4C-8E2A-DF35CB1BF179"), TypeLibType((short)4160)]
+	[ComImport, Guid("02556EDE-6BAB-4B4C-8E2A-DF35CB1BF179"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ISetupCheckList
 	{
 		[DispId(2)] bool CanOpenWindow([In, ComAliasName("VellaVan.SetupCheckListItems")] SetupCheckListItems idx);
@@ -124,7 +124,7 @@ namespace VellaVan
 	}
 
 	/// <summary>	Login	</summary>
-	[Guid("CDB94584-3E44-499F-9434-E8FCA654BBD9"), TypeLibType((short)2), ClassInterface(ClassInterfaceType.None)]
+	[Guid("CDB94584-3E44-499F-9434-E8FCA654BBD9"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class LoginClass : ILogin, Login
 	{
@@ -140,7 +140,7 @@ namespace VellaVan
 	}
 
 	/// <summary>	LoginP	</summary>
-	[Guid("8202A65D-1646-4748-A22E-76B15AE2A1C9"), TypeLibType((short)2), ClassInterface(ClassInterfaceType.None)]
+	[Guid("8202A65D-1646-4748-A22E-76B15AE2A1C9"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class LoginPClass : ILogin, LoginP
 	{
@@ -156,7 +156,7 @@ namespace VellaVan
 	}
 
 	/// <summary>	LoginSelector	</summary>
-	[Guid("49073E6E-C47A-41DD-BF5A-01184439577C"), TypeLibType((short)2), ClassInterface(ClassInterfaceType.None)]
+	[Guid("49073E6E-C47A-41DD-BF5A-01184439577C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class LoginSelectorClass : ILoginSelector, LoginSelector
 	{
@@ -172,7 +172,7 @@ namespace VellaVan
 	}
 
 	/// <summary>	LoginSelectorP	</summary>
-	[Guid("609A8B3C-7C77-4D5D-844A-CC347F7434A1"), TypeLibType((short)2), ClassInterface(ClassInterfaceType.None)]
+	[Guid("609A8B3C-7C77-4D5D-844A-CC347F7434A1"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class LoginSelectorPClass : ILoginSelector, LoginSelectorP
 	{

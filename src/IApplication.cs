@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace VellaVan
 {
-    [Guid("0D1B3BD7-7E9E-49D5-941B-53C6A30553AF"), TypeLibType(4160)]
+    [Guid("0D1B3BD7-7E9E-49D5-941B-53C6A30553AF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IApplication : IApplication19
     {

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace VellaVan
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("BD8EBF9E-E65C-4EAF-B922-A2AAD5393394")]
 	[ComImport]
 	public interface IApplication10 : IApplication9

@@ -5,7 +5,7 @@ namespace VellaVan {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E519FE9D-2CE7-4852-810E-5813A6151E8D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IApplication11 : IApplication10 {
         
         [System.Runtime.InteropServices.DispIdAttribute(16)]

@@ -4,7 +4,7 @@ namespace VellaVan
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComImport, TypeLibType(0x1040), Guid("ED60BCE9-5D58-46A1-835A-284A08CF1A6F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("ED60BCE9-5D58-46A1-835A-284A08CF1A6F")]
     public interface IApplication12 : IApplication11
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10)]

@@ -6,7 +6,7 @@ namespace VellaVan
 {
 	[Guid("E75D437C-53F8-43B3-A46B-77D67B6D4B27")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IApplication13 : IApplication12
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

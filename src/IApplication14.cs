@@ -1,6 +1,6 @@
 namespace VellaVan; 
 
-[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [global::System.Runtime.InteropServices.GuidAttribute("5453007D-EA53-4D1D-A326-94E8B5BD1123")]
 [global::System.Runtime.InteropServices.ComImportAttribute()]
 public interface IApplication14 : VellaVan.IApplication13

@@ -4,7 +4,7 @@ namespace VellaVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("30D5F506-8414-49BC-ACBA-85B8EAB0F9D8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("30D5F506-8414-49BC-ACBA-85B8EAB0F9D8")]
     public interface IApplication15 : IApplication14
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]

@@ -3,7 +3,7 @@ namespace VellaVan {
 
     [GuidAttribute("F8510FEF-2024-4072-9AB6-3BDACA218010")]
     [ComImport()]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IApplication18 : IApplication17 {
         
         [DispId(16)]
