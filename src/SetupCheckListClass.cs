@@ -12,8 +12,6 @@ namespace VellaVan
     [ClassInterface(ClassInterfaceType.None), Guid("92B2E2F1-1C06-48D3-A46E-4F337BC0711B"), ComSourceInterfaces("VellaVan._ISetupCheckListEvents\0\0"), ComImport]
     public class SetupCheckListClass : ISetupCheckList, SetupCheckList, _ISetupCheckListEvents_Event
     {
-        // Methods
-        
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         public virtual extern bool CanOpenWindow([In, ComAliasName("VellaVan.SetupCheckListItems")] SetupCheckListItems idx);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
